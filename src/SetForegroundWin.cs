@@ -18,7 +18,7 @@ namespace Privevex.Noah.SetForegroundWindow
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void InitLogCnf()
         {
-            
+            log4net.Config.BasicConfigurator.Configure();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void Main(string[] args)

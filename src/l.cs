@@ -1,0 +1,7 @@
+namespace log4net
+{
+    class l
+    {
+        internal static readonly ILog log = LogManager.GetLogger(typeof(l));
+    }
+}
