@@ -15,7 +15,7 @@ namespace Privevex.Noah.SetForegroundWindow
 
         [DllImport("User32.dll")]
         static extern bool SetForegroundWindow(IntPtr hWnd);
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitLogCnf()
         {
             log4net.Config.BasicConfigurator.Configure();
