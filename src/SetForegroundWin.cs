@@ -8,6 +8,8 @@ namespace Privevex.Noah.SetForegroundWindow
 {
     class SetForegroundWin
     {
+        static readonly log4net.ILog log = log4net.LogManager.GetLogger(typeof(SetForegroundWin));
+
         static SetForegroundWin()
         {
             ResourceMessages.Initialize();
@@ -27,10 +29,10 @@ namespace Privevex.Noah.SetForegroundWindow
             // With no argument there is no name to look up, so this logs an error and exits.
             if (args.Length == 0)
             {
-                log4net.l.log.ErrorFormat(ResourceMessages.GetString(-735463959 ^ -735464223),new object[0]);
+                log.ErrorFormat(ResourceMessages.GetString(-735463959 ^ -735464223));
                  return;
             }
-            log4net.l.log.InfoFormat(ResourceMessages.GetString(1170680869 << 4 ^ 1551024906), args[0]);
+            log.InfoFormat(ResourceMessages.GetString(1170680869 << 4 ^ 1551024906), args[0]);
             // GetProcessesByName takes the name without the ".exe" extension and may return
             // several matches; only the first one is brought to the front.
             Process[] ps = Process.GetProcessesByName(args[0]);
@@ -39,7 +41,7 @@ namespace Privevex.Noah.SetForegroundWindow
                  // the call's result is not checked.
                  SetForegroundWindow(ps[0].MainWindowHandle);
             }else{
-                log4net.l.log.ErrorFormat(ResourceMessages.GetString(unchecked(-743082904 - 658571695) ^ -1401654413), args[0]);
+                log.ErrorFormat(ResourceMessages.GetString(unchecked(-743082904 - 658571695) ^ -1401654413), args[0]);
             }
         }
     }
